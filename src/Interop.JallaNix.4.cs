@@ -80,4 +80,49 @@ namespace JallaNix
         [DispId(0x1b)]
         PrinterFlag Flag { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b)] [param: In] set; }
     }
+
+    [ComImport, Guid("1FEFB724-22BE-4E43-9931-E313FC430B5A"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface vdEllipse : vdFigure
+    {
+    }
+
+    [ComImport, Guid("50F33921-3127-4FAF-A03E-77311ABF26AC"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface vdPoint : vdFigure
+    {
+    }
+
+    [ComImport, Guid("BFEAF3AE-7ED3-444F-8978-ACE34ECF79F8"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface vdPolyface : vdFigure
+    {
+    }
+
+    [ComImport, Guid("86637E8D-C7E5-4DBB-8CBB-838DD67F1A09"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface vdPolyhatch : vdFigure
+    {
+    }
+
+    [ComImport, Guid("D2AD1EE4-E080-40E5-97D4-22409FB7F581"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface vdEntities : vdObject
+    {
+    }
+
+    [ComImport, Guid("F3615776-281E-4CEE-8A7D-5E857EF4F991"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface vdXProperties : vdObject
+    {
+    }
+
+    [ComImport, Guid("64FEA859-9184-4C6E-A59D-BAD43FA596BD"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface vdxyz
+    {
+    }
+
+    [ComImport, Guid("1C2EDCFF-3FEE-4256-9705-C50E4A0665BE"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface vdxyzlist
+    {
+    }
+
+    [ComImport, Guid("8E113FE2-BE36-4C3F-9A90-4CCB0F31A209"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface vdmatrix
+    {
+    }
 }

@@ -7,6 +7,16 @@ namespace JallaNix
     using System.Runtime.InteropServices;
 
     /// <summary>
+    /// VDPro
+    /// </summary>
+    [ComImport()]
+    [Guid("610E9E8E-786E-448A-B743-BFFE44DA14B9")]
+    [CoClass(typeof(VDProClass))]
+    public interface VDPro : _DFenberel, _DFenberelEvents_Event
+    {
+    }
+
+    /// <summary>
     /// VDProClass
     /// </summary>
     [ComImport()]
@@ -273,6 +283,266 @@ namespace JallaNix
         public virtual extern bool WriteUserValue(
                         [MarshalAs(UnmanagedType.BStr)] string SectionName, 
                         [MarshalAs(UnmanagedType.BStr)] string Value);
+
+        /// <summary>
+        /// Handle the event CoordMouseMove
+        /// </summary>
+        public virtual extern event _DFenberelEvents_CoordMouseMoveEventHandler CoordMouseMove;
+
+        /// <summary>
+        /// Handle the event LeftMouseButtonDown
+        /// </summary>
+        public virtual extern event _DFenberelEvents_LeftMouseButtonDownEventHandler LeftMouseButtonDown;
+
+        /// <summary>
+        /// Handle the event MouseDown
+        /// </summary>
+        public virtual extern event _DFenberelEvents_MouseDownEventHandler MouseDown;
+
+        /// <summary>
+        /// Handle the event Draw
+        /// </summary>
+        public virtual extern event _DFenberelEvents_DrawEventHandler Draw;
+
+        /// <summary>
+        /// Handle the event EntityDraw
+        /// </summary>
+        public virtual extern event _DFenberelEvents_EntityDrawEventHandler EntityDraw;
+
+        /// <summary>
+        /// Handle the event MouseMove
+        /// </summary>
+        public virtual extern event _DFenberelEvents_MouseMoveEventHandler MouseMove;
+
+        /// <summary>
+        /// Handle the event MouseUp
+        /// </summary>
+        public virtual extern event _DFenberelEvents_MouseUpEventHandler MouseUp;
+
+        /// <summary>
+        /// Handle the event DrawAfterEntity
+        /// </summary>
+        public virtual extern event _DFenberelEvents_DrawAfterEntityEventHandler DrawAfterEntity;
+
+        /// <summary>
+        /// Handle the event DrawAfter
+        /// </summary>
+        public virtual extern event _DFenberelEvents_DrawAfterEventHandler DrawAfter;
+
+        /// <summary>
+        /// Handle the event ReadyStateChange
+        /// </summary>
+        public virtual extern event _DFenberelEvents_ReadyStateChangeEventHandler ReadyStateChange;
+
+        /// <summary>
+        /// Handle the event JobStart
+        /// </summary>
+        public virtual extern event _DFenberelEvents_JobStartEventHandler JobStart;
+
+        /// <summary>
+        /// Handle the event JobEnd
+        /// </summary>
+        public virtual extern event _DFenberelEvents_JobEndEventHandler JobEnd;
+
+        /// <summary>
+        /// Handle the event JobError
+        /// </summary>
+        public virtual extern event _DFenberelEvents_JobErrorEventHandler JobError;
+
+        /// <summary>
+        /// Handle the event JobPrompt
+        /// </summary>
+        public virtual extern event _DFenberelEvents_JobPromptEventHandler JobPrompt;
+
+        /// <summary>
+        /// Handle the event DefaultDimTxt
+        /// </summary>
+        public virtual extern event _DFenberelEvents_DefaultDimTxtEventHandler DefaultDimTxt;
+
+        /// <summary>
+        /// Handle the event DrawBackground
+        /// </summary>
+        public virtual extern event _DFenberelEvents_DrawBackgroundEventHandler DrawBackground;
+
+        /// <summary>
+        /// Handle the event SizeWindow
+        /// </summary>
+        public virtual extern event _DFenberelEvents_SizeWindowEventHandler SizeWindow;
+
+        /// <summary>
+        /// Handle the event ChangeCoord
+        /// </summary>
+        public virtual extern event _DFenberelEvents_ChangeCoordEventHandler ChangeCoord;
+
+        /// <summary>
+        /// Handle the event MouseWheel
+        /// </summary>
+        public virtual extern event _DFenberelEvents_MouseWheelEventHandler MouseWheel;
+
+        /// <summary>
+        /// Handle the event FilterFigure
+        /// </summary>
+        public virtual extern event _DFenberelEvents_FilterFigureEventHandler FilterFigure;
+
+        /// <summary>
+        /// Handle the event AfterModify
+        /// </summary>
+        public virtual extern event _DFenberelEvents_AfterModifyEventHandler AfterModify;
+
+        /// <summary>
+        /// Handle the event BeforeModify
+        /// </summary>
+        public virtual extern event _DFenberelEvents_BeforeModifyEventHandler BeforeModify;
+
+        /// <summary>
+        /// Handle the event NoFileFind
+        /// </summary>
+        public virtual extern event _DFenberelEvents_NoFileFindEventHandler NoFileFind;
+
+        /// <summary>
+        /// Handle the event OpenURL
+        /// </summary>
+        public virtual extern event _DFenberelEvents_OpenURLEventHandler OpenURL;
+
+        /// <summary>
+        /// Handle the event AddEntity
+        /// </summary>
+        public virtual extern event _DFenberelEvents_AddEntityEventHandler AddEntity;
+
+        /// <summary>
+        /// Handle the event EraseEntity
+        /// </summary>
+        public virtual extern event _DFenberelEvents_EraseEntityEventHandler EraseEntity;
+
+        /// <summary>
+        /// Handle the event ScrollView
+        /// </summary>
+        public virtual extern event _DFenberelEvents_ScrollViewEventHandler ScrollView;
+
+        /// <summary>
+        /// Handle the event VDDragDrop
+        /// </summary>
+        public virtual extern event _DFenberelEvents_VDDragDropEventHandler VDDragDrop;
+
+        /// <summary>
+        /// Handle the event VDDragOver
+        /// </summary>
+        public virtual extern event _DFenberelEvents_VDDragOverEventHandler VDDragOver;
+
+        /// <summary>
+        /// Handle the event KeyDown
+        /// </summary>
+        public virtual extern event _DFenberelEvents_KeyDownEventHandler KeyDown;
+
+        /// <summary>
+        /// Handle the event KeyPress
+        /// </summary>
+        public virtual extern event _DFenberelEvents_KeyPressEventHandler KeyPress;
+
+        /// <summary>
+        /// Handle the event KeyUp
+        /// </summary>
+        public virtual extern event _DFenberelEvents_KeyUpEventHandler KeyUp;
+
+        /// <summary>
+        /// Handle the event DblClick
+        /// </summary>
+        public virtual extern event _DFenberelEvents_DblClickEventHandler DblClick;
+
+        /// <summary>
+        /// Handle the event JobMouseDown
+        /// </summary>
+        public virtual extern event _DFenberelEvents_JobMouseDownEventHandler JobMouseDown;
+
+        /// <summary>
+        /// Handle the event JobKeyDown
+        /// </summary>
+        public virtual extern event _DFenberelEvents_JobKeyDownEventHandler JobKeyDown;
+
+        /// <summary>
+        /// Handle the event JobKeyPress
+        /// </summary>
+        public virtual extern event _DFenberelEvents_JobKeyPressEventHandler JobKeyPress;
+
+        /// <summary>
+        /// Handle the event JobLoop
+        /// </summary>
+        public virtual extern event _DFenberelEvents_JobLoopEventHandler JobLoop;
+
+        /// <summary>
+        /// Handle the event UpdateDlgData
+        /// </summary>
+        public virtual extern event _DFenberelEvents_UpdateDlgDataEventHandler UpdateDlgData;
+
+        /// <summary>
+        /// Handle the event CreateControl
+        /// </summary>
+        public virtual extern event _DFenberelEvents_CreateControlEventHandler CreateControl;
+
+        /// <summary>
+        /// Handle the event DestroyControl
+        /// </summary>
+        public virtual extern event _DFenberelEvents_DestroyControlEventHandler DestroyControl;
+
+        /// <summary>
+        /// Handle the event BeforeOpenDocument
+        /// </summary>
+        public virtual extern event _DFenberelEvents_BeforeOpenDocumentEventHandler BeforeOpenDocument;
+
+        /// <summary>
+        /// Handle the event AfterOpenDocument
+        /// </summary>
+        public virtual extern event _DFenberelEvents_AfterOpenDocumentEventHandler AfterOpenDocument;
+
+        /// <summary>
+        /// Handle the event ProgressBarPercent
+        /// </summary>
+        public virtual extern event _DFenberelEvents_ProgressBarPercentEventHandler ProgressBarPercent;
+
+        /// <summary>
+        /// Handle the event AfterAddEntity
+        /// </summary>
+        public virtual extern event _DFenberelEvents_AfterAddEntityEventHandler AfterAddEntity;
+
+        /// <summary>
+        /// Handle the event FilterPoint
+        /// </summary>
+        public virtual extern event _DFenberelEvents_FilterPointEventHandler FilterPoint;
+
+        /// <summary>
+        /// Handle the event CommandActionDraw
+        /// </summary>
+        public virtual extern event _DFenberelEvents_CommandActionDrawEventHandler CommandActionDraw;
+
+        /// <summary>
+        /// Handle the event Timer
+        /// </summary>
+        public virtual extern event _DFenberelEvents_TimerEventHandler Timer;
+
+        /// <summary>
+        /// Handle the event ScreenPaint
+        /// </summary>
+        public virtual extern event _DFenberelEvents_ScreenPaintEventHandler ScreenPaint;
+
+        /// <summary>
+        /// Handle the event VDDragEnterEx
+        /// </summary>
+        public virtual extern event _DFenberelEvents_VDDragEnterExEventHandler VDDragEnterEx;
+
+        /// <summary>
+        /// Handle the event VDDragOverEx
+        /// </summary>
+        public virtual extern event _DFenberelEvents_VDDragOverExEventHandler VDDragOverEx;
+
+        /// <summary>
+        /// Handle the event VDDragDropEx
+        /// </summary>
+        public virtual extern event _DFenberelEvents_VDDragDropExEventHandler VDDragDropEx;
+
+        /// <summary>
+        /// Handle the event VDDragLeaveEx
+        /// </summary>
+        public virtual extern event _DFenberelEvents_VDDragLeaveExEventHandler VDDragLeaveEx;
     }
 
     /// <summary>

@@ -337,6 +337,64 @@ namespace JallaNix
         void VDDragLeaveEx([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdDataObject DataObject);
     }
 
+    /// <summary>Events of the FenbeRel ActiveX Control</summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _DFenberelEvents_Event
+    {
+        event _DFenberelEvents_CoordMouseMoveEventHandler CoordMouseMove;
+        event _DFenberelEvents_LeftMouseButtonDownEventHandler LeftMouseButtonDown;
+        event _DFenberelEvents_MouseDownEventHandler MouseDown;
+        event _DFenberelEvents_DrawEventHandler Draw;
+        event _DFenberelEvents_EntityDrawEventHandler EntityDraw;
+        event _DFenberelEvents_MouseMoveEventHandler MouseMove;
+        event _DFenberelEvents_MouseUpEventHandler MouseUp;
+        event _DFenberelEvents_DrawAfterEntityEventHandler DrawAfterEntity;
+        event _DFenberelEvents_DrawAfterEventHandler DrawAfter;
+        event _DFenberelEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        event _DFenberelEvents_JobStartEventHandler JobStart;
+        event _DFenberelEvents_JobEndEventHandler JobEnd;
+        event _DFenberelEvents_JobErrorEventHandler JobError;
+        event _DFenberelEvents_JobPromptEventHandler JobPrompt;
+        event _DFenberelEvents_DefaultDimTxtEventHandler DefaultDimTxt;
+        event _DFenberelEvents_DrawBackgroundEventHandler DrawBackground;
+        event _DFenberelEvents_SizeWindowEventHandler SizeWindow;
+        event _DFenberelEvents_ChangeCoordEventHandler ChangeCoord;
+        event _DFenberelEvents_MouseWheelEventHandler MouseWheel;
+        event _DFenberelEvents_FilterFigureEventHandler FilterFigure;
+        event _DFenberelEvents_AfterModifyEventHandler AfterModify;
+        event _DFenberelEvents_BeforeModifyEventHandler BeforeModify;
+        event _DFenberelEvents_NoFileFindEventHandler NoFileFind;
+        event _DFenberelEvents_OpenURLEventHandler OpenURL;
+        event _DFenberelEvents_AddEntityEventHandler AddEntity;
+        event _DFenberelEvents_EraseEntityEventHandler EraseEntity;
+        event _DFenberelEvents_ScrollViewEventHandler ScrollView;
+        event _DFenberelEvents_VDDragDropEventHandler VDDragDrop;
+        event _DFenberelEvents_VDDragOverEventHandler VDDragOver;
+        event _DFenberelEvents_KeyDownEventHandler KeyDown;
+        event _DFenberelEvents_KeyPressEventHandler KeyPress;
+        event _DFenberelEvents_KeyUpEventHandler KeyUp;
+        event _DFenberelEvents_DblClickEventHandler DblClick;
+        event _DFenberelEvents_JobMouseDownEventHandler JobMouseDown;
+        event _DFenberelEvents_JobKeyDownEventHandler JobKeyDown;
+        event _DFenberelEvents_JobKeyPressEventHandler JobKeyPress;
+        event _DFenberelEvents_JobLoopEventHandler JobLoop;
+        event _DFenberelEvents_UpdateDlgDataEventHandler UpdateDlgData;
+        event _DFenberelEvents_CreateControlEventHandler CreateControl;
+        event _DFenberelEvents_DestroyControlEventHandler DestroyControl;
+        event _DFenberelEvents_BeforeOpenDocumentEventHandler BeforeOpenDocument;
+        event _DFenberelEvents_AfterOpenDocumentEventHandler AfterOpenDocument;
+        event _DFenberelEvents_ProgressBarPercentEventHandler ProgressBarPercent;
+        event _DFenberelEvents_AfterAddEntityEventHandler AfterAddEntity;
+        event _DFenberelEvents_FilterPointEventHandler FilterPoint;
+        event _DFenberelEvents_CommandActionDrawEventHandler CommandActionDraw;
+        event _DFenberelEvents_TimerEventHandler Timer;
+        event _DFenberelEvents_ScreenPaintEventHandler ScreenPaint;
+        event _DFenberelEvents_VDDragEnterExEventHandler VDDragEnterEx;
+        event _DFenberelEvents_VDDragOverExEventHandler VDDragOverEx;
+        event _DFenberelEvents_VDDragDropExEventHandler VDDragDropEx;
+        event _DFenberelEvents_VDDragLeaveExEventHandler VDDragLeaveEx;
+    }
+
     /// <summary>KeyDown Event<br /><br />KeyDown(KeyCode As Integer,Shift As Integer)</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
