@@ -338,6 +338,7 @@ namespace JallaNix
     }
 
     /// <summary>Events of the FenbeRel ActiveX Control</summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(JallaNix._DFenberelEvents), typeof(JallaNix._DFenberelEvents_EventProvider))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface _DFenberelEvents_Event
     {
