@@ -23,13 +23,13 @@ namespace JallaNix
         bool DisableUndoWrite { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)][param: In] set; }
 
         [DispId(6)]
-        bool EnableAsyncOpen { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)][param: In] set; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; }
+        bool EnableAsyncOpen { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)][param: In] set; }
 
         [DispId(7)]
         bool EnableAutoFocus { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)][param: In] set; }
 
         [DispId(8)]
-        bool DisableMouseStockEvents { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)][param: In] set; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; }
+        bool DisableMouseStockEvents { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)][param: In] set; }
 
         [DispId(9)]
         bool DisableXrefToolTips { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)][param: In] set; }
@@ -41,13 +41,13 @@ namespace JallaNix
         bool EnableExplodeDimensions { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12)][param: In] set; }
 
         [DispId(14)]
-        bool EnableTransparentTestImages { [MethodImpl(MethodImplOptions.InternalCall), DispId(14)][param: In] set; [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] get; }
+        bool EnableTransparentTestImages { [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(14)][param: In] set; }
 
         [DispId(15)]
         bool DisableMouseWheelPan { [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(15)][param: In] set; }
 
         [DispId(0x10)]
-        bool DisableSavePreview { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)][param: In] set; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)] get; }
+        bool DisableSavePreview { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)][param: In] set; }
 
         [DispId(0x11)]
         bool IgnoreLockLayers { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)][param: In] set; }
@@ -56,10 +56,10 @@ namespace JallaNix
         bool EnableTTF3dText { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12)][param: In] set; }
 
         [DispId(0x13)]
-        bool InverseMouseWheelZoom { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)][param: In] set; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)] get; }
+        bool InverseMouseWheelZoom { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)][param: In] set; }
 
         [DispId(20)]
-        bool TranslateKeyEvents { [MethodImpl(MethodImplOptions.InternalCall), DispId(20)][param: In] set; [MethodImpl(MethodImplOptions.InternalCall), DispId(20)] get; }
+        bool TranslateKeyEvents { [MethodImpl(MethodImplOptions.InternalCall), DispId(20)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(20)][param: In] set; }
 
         [DispId(0x15)]
         bool TopMostToolTip { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x15)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x15)][param: In] set; }
