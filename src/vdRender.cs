@@ -86,44 +86,4 @@ namespace JallaNix
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26)]
         void UnLockPen();
     }
-
-    [ComImport, DefaultMember("Name"), Guid("F45FA6E3-3582-4254-AB33-9C3EEEA2BF33"), TypeLibType((short) 0x1040)]
-    public interface vdSectionClip
-    {
-        [DispId(0)]
-        string Name { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] set; }
-
-        [DispId(1)]
-        vdxyz OriginPoint { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [param: In, MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
-
-        [DispId(2)]
-        vdxyz Direction { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [param: In, MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
-
-        [DispId(3)]
-        bool Enable { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
-    }
-
-    [ComImport, TypeLibType((short) 0x1040), Guid("CF570471-DC7C-468D-BB09-2095C21B8D79")]
-    public interface vdSectionClips : IEnumerable
-    {
-        [DispId(0)]
-        vdSectionClip this[[In] int Index] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; }
-        [DispId(-4), TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        new IEnumerator GetEnumerator();
-        [DispId(1)]
-        int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; }
-        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        vdSectionClip Add([MarshalAs(UnmanagedType.BStr), In] string Name, [MarshalAs(UnmanagedType.Interface), Optional, In] vdxyz OriginPoint, [MarshalAs(UnmanagedType.Interface), In, Optional] vdxyz Direction, [In] short CaluculateNormal = 0);
-        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        vdSectionClip FindName([In, MarshalAs(UnmanagedType.BStr)] string Name);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
-        bool AddItem([In, MarshalAs(UnmanagedType.Interface)] vdSectionClip Object);
-        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
-        bool RemoveItem([MarshalAs(UnmanagedType.Interface), In] vdSectionClip Object);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
-        void RemoveAll();
-    }
 }
