@@ -4,7 +4,7 @@ namespace JallaNix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("610E9E8E-786E-448A-B743-BFFE44DA14B9"), TypeLibType(0x1010)]
+    [Guid("610E9E8E-786E-448A-B743-BFFE44DA14B9"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFenberel

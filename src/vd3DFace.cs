@@ -3,13 +3,13 @@ namespace JallaNix {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5260761D-5954-4729-9EBA-4E49F06CFEE6")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface vd3DFace : vdFigure {
         
         [System.Runtime.InteropServices.DispIdAttribute(5000)]
         int objectptr {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.InteropServices.DispIdAttribute(5000)]
             get;
         }

@@ -4,11 +4,11 @@ namespace JallaNix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("AD3CA7D5-0D35-4E48-AF69-BE7CFD998799"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("AD3CA7D5-0D35-4E48-AF69-BE7CFD998799"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface vdArc : vdFigure
     {
         [DispId(5000)]
-        int objectptr { [MethodImpl(MethodImplOptions.InternalCall), DispId(5000), TypeLibFunc((short) 0x40)] get; }
+        int objectptr { [MethodImpl(MethodImplOptions.InternalCall), DispId(5000), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(1)]
         string Label { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(7)]

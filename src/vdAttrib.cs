@@ -2,7 +2,7 @@
 
 namespace JallaNix
 {
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("1BB21E0E-9323-41CB-8B91-79E92A91613F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface vdAttrib : JallaNix.vdText
@@ -11,7 +11,7 @@ namespace JallaNix
         int objectptr
         {
             [System.Runtime.InteropServices.DispIdAttribute(5000)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }

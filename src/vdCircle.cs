@@ -6,7 +6,7 @@ namespace JallaNix {
     public interface vdCircle : vdFigure {
         [System.Runtime.InteropServices.DispId(5000)]
         int objectptr {
-            [System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.InteropServices.DispId(5000)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;

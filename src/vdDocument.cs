@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace JallaNix
 {
 	[Guid("D075C877-CA26-4926-B609-441A5CAAD947")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface vdDocument : vdObject
 	{
@@ -14,7 +14,7 @@ namespace JallaNix
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(5000)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 		}
 

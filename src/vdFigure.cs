@@ -2,7 +2,7 @@ namespace JallaNix
 {
 
 	 [System.Runtime.InteropServices.ComImport()]
-	 [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+	 [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	 [System.Runtime.InteropServices.GuidAttribute("5CD15FBB-B535-40A1-9E4B-FFB512CC3A4A")]
 	 public interface vdFigure : vdPrimary
 	 {
@@ -12,7 +12,7 @@ namespace JallaNix
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[System.Runtime.InteropServices.DispIdAttribute(5000)]
-			[System.Runtime.InteropServices.TypeLibFunc((short)System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+			[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 			get;
 		}
 		

@@ -2,7 +2,7 @@ namespace JallaNix
 {
 
 	 [System.Runtime.InteropServices.ComImport()]
-	 [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+	 [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	 [System.Runtime.InteropServices.GuidAttribute("F339646F-280B-4DBD-8C79-457536AB3CDF")]
 	 public interface vdFilterObject
 	 {

@@ -6,13 +6,13 @@ namespace JallaNix
 {
   [ComImport]
   [Guid("77D1B3AD-2819-43F9-BCEE-713AC5262E89")]
-  [TypeLibType((short)4160 /*TLibTypeFlags.FDispatchable | TLibTypeFlags.FDual*/)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface vdInsert : vdFigure, System.Collections.IEnumerable
   {
     [DispId(5000)]
     int objectptr {
       [DispId(5000)]
-      [TypeLibFunc((short)64 /*FUNCFLAGS.FUNCFLAG_FHIDDEN*/)]
+      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
       get;
     }
     
@@ -178,7 +178,7 @@ namespace JallaNix
     void DrawGrips();
     
     [DispId(53)]
-    void MoveGripPointsAt([In, MarshalAs(UnmanagedType.Struct)] object Indexes, [In] double dx, [In] double dy, [In, Optional()] [DefaultParameterValue((double)0)] double dz);
+    void MoveGripPointsAt([In, MarshalAs(UnmanagedType.Struct)] object Indexes, [In] double dx, [In] double dy, [In, Optional()] [DefaultParameterValue(0.0)] double dz);
 
     [DispId(55)]
     double Thickness {
@@ -325,7 +325,7 @@ namespace JallaNix
 
     [DispId(-4)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [TypeLibFunc((short)65 /*FUNCFLAGS.FUNCFLAG_FRESTRICTED | FUNCFLAGS.FUNCFLAG_FHIDDEN*/)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
     System.Collections.IEnumerator GetEnumerator();
 
     [DispId(25)]

@@ -4,12 +4,12 @@ namespace JallaNix
 
 	// Generated from IDL definition of COM interface "vdLayouts"
 	[System.Runtime.InteropServices.Guid("F653E1DB-C621-4369-84EA-60209CB14735")]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.ComImport]
 	public interface vdLayouts : vdObject, System.Collections.IEnumerable
 	{
 		[System.Runtime.InteropServices.DispId(5000)]
-		System.Int32 objectptr { [System.Runtime.InteropServices.DispId(5000)] [System.Runtime.InteropServices.TypeLibFunc((System.Int16)0x40)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+		System.Int32 objectptr { [System.Runtime.InteropServices.DispId(5000)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
 		[System.Runtime.InteropServices.DispId(1001)]
 		vdLayout Start { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.DispId(1001)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
 		[System.Runtime.InteropServices.DispId(1002)]
@@ -27,7 +27,7 @@ namespace JallaNix
 			[System.Runtime.InteropServices.DispId(0)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get;
 		}
 		[System.Runtime.InteropServices.DispId(-4)]
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)0x41)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		new System.Collections.IEnumerator GetEnumerator();

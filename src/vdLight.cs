@@ -4,12 +4,12 @@ namespace JallaNix
 
 	// Generated from IDL definition of COM interface "vdLight"
 	[System.Runtime.InteropServices.Guid("4A3FEDEB-7A8A-4617-947C-8AA2707D961F")]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.ComImport]
 	public interface vdLight : vdObject
 	{
 		[System.Runtime.InteropServices.DispId(5000)]
-		System.Int32 objectptr { [System.Runtime.InteropServices.DispId(5000)] [System.Runtime.InteropServices.TypeLibFunc((System.Int16)0x40)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+		System.Int32 objectptr { [System.Runtime.InteropServices.DispId(5000)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
 		[System.Runtime.InteropServices.DispId(1)]
 		System.String Name { [System.Runtime.InteropServices.DispId(1)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispId(1)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In] [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
 		[System.Runtime.InteropServices.DispId(2)]

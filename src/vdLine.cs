@@ -3,7 +3,7 @@ namespace JallaNix
 #pragma warning disable 1591
 
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("8C66F449-344B-4D43-AEBF-1B76612B7400")]
     public interface vdLine : vdFigure
     {
@@ -12,7 +12,7 @@ namespace JallaNix
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(5000)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)64)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
 

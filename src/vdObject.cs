@@ -4,7 +4,7 @@ namespace JallaNix
 
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.GuidAttribute("36FBE0F6-D9BF-4D73-AF49-5C8DC4A3FC89")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4176)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface vdObject
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(5000)]
@@ -12,7 +12,7 @@ namespace JallaNix
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(5000)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)64)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
     }

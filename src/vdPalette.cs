@@ -4,7 +4,7 @@ namespace JallaNix
 
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.GuidAttribute("F51E72A1-5EE7-43F7-A8C2-6C57ED7A9538")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface vdPalette
     {
         

@@ -4,11 +4,11 @@ namespace JallaNix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("0266FB53-2B18-4C38-878C-CC015D220462"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("0266FB53-2B18-4C38-878C-CC015D220462"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface vdPolyline : vdFigure
     {
         [DispId(0x1388)]
-        int objectptr { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1388), TypeLibFunc((short) 0x40)] get; }
+        int objectptr { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1388), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(1)]
         string Label { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(7)]

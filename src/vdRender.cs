@@ -6,7 +6,7 @@ namespace JallaNix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("B3787716-6DFD-4C1E-86BB-D3D9B2402200"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("B3787716-6DFD-4C1E-86BB-D3D9B2402200"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface vdRender
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

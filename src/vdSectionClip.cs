@@ -6,7 +6,7 @@ namespace JallaNix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, DefaultMember("Name"), Guid("F45FA6E3-3582-4254-AB33-9C3EEEA2BF33"), TypeLibType((short) 0x1040)]
+    [ComImport, DefaultMember("Name"), Guid("F45FA6E3-3582-4254-AB33-9C3EEEA2BF33"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface vdSectionClip
     {
         [DispId(0)]
