@@ -27,13 +27,13 @@ namespace JallaNix
         [System.Runtime.InteropServices.PreserveSig()]
         void MouseDown(short Button, short Shift, double x, double y);
         
-        /// <summary>Draw event<br /><br />Draw (Render As VGraphLib.vdRender,by_ref Cancel As Integer)</summary>
+        /// <summary>Draw event<br /><br />Draw (Render As JallaNix.vdRender,by_ref Cancel As Integer)</summary>
         [System.Runtime.InteropServices.DispId(4)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.PreserveSig()]
         void Draw([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdRender Render, ref short Cancel);
         
-        /// <summary>EntityDraw event<br /><br />EntityDraw ( Render As VGraphLib.vdRender, VdEntityObject As VGraphLib.vdFigure,by_ref Cancel As Integer)</summary>
+        /// <summary>EntityDraw event<br /><br />EntityDraw ( Render As JallaNix.vdRender, VdEntityObject As JallaNix.vdFigure,by_ref Cancel As Integer)</summary>
         [System.Runtime.InteropServices.DispId(5)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.PreserveSig()]
@@ -51,13 +51,13 @@ namespace JallaNix
         [System.Runtime.InteropServices.PreserveSig()]
         void MouseUp(short Button, short Shift, double x, double y);
         
-        /// <summary>DrawAfterEntity( Render As VGraphLib.vdRender, VdEntityObject As VGraphLib.vdFigure)<br /><br /></summary>
+        /// <summary>DrawAfterEntity( Render As JallaNix.vdRender, VdEntityObject As JallaNix.vdFigure)<br /><br /></summary>
         [System.Runtime.InteropServices.DispId(6)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.PreserveSig()]
         void DrawAfterEntity([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdRender Render, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdFigure VdEntityObject);
         
-        /// <summary>DrawAfter( Render As VGraphLib.vdRender)<br /><br /></summary>
+        /// <summary>DrawAfter( Render As JallaNix.vdRender)<br /><br /></summary>
         [System.Runtime.InteropServices.DispId(7)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.PreserveSig()]
@@ -99,7 +99,7 @@ namespace JallaNix
         [System.Runtime.InteropServices.PreserveSig()]
         void DefaultDimTxt(double Length, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string dimText);
         
-        /// <summary>DrawBackground( Render As VGraphLib.vdRender,by_ref Cancel As Integer)<br /><br /></summary>
+        /// <summary>DrawBackground( Render As JallaNix.vdRender,by_ref Cancel As Integer)<br /><br /></summary>
         [System.Runtime.InteropServices.DispId(13)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.PreserveSig()]
@@ -256,13 +256,13 @@ namespace JallaNix
         [System.Runtime.InteropServices.PreserveSig()]
         void DestroyControl();
         
-        /// <summary>BeforeOpenDocument<br /><br />Fires before open a document in the mivitro control</summary>
+        /// <summary>BeforeOpenDocument<br /><br />Fires before open a document in the FenbeRel control</summary>
         [System.Runtime.InteropServices.DispId(3007)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.PreserveSig()]
         void BeforeOpenDocument();
         
-        /// <summary>AfterOpenDocument<br /><br />Fires after opening a document in the mivitro control</summary>
+        /// <summary>AfterOpenDocument<br /><br />Fires after opening a document in the FenbeRel control</summary>
         [System.Runtime.InteropServices.DispId(3008)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.PreserveSig()]
@@ -288,7 +288,7 @@ namespace JallaNix
         [System.Runtime.InteropServices.PreserveSig()]
         void FilterPoint(ref double x, ref double y, ref double z);
         
-        /// <summary>CommandActionDraw(Render As VGraphLib.vdRender,action As CmdActions,referencePoint As VGraphLib.vdxyz,currentPoint As VGraphLib.vdxyz,by_ref Cancel As Integer)
+        /// <summary>CommandActionDraw(Render As JallaNix.vdRender,action As CmdActions,referencePoint As JallaNix.vdxyz,currentPoint As JallaNix.vdxyz,by_ref Cancel As Integer)
         /// <br /><br />Fires when a drawing command is executed</summary>
         [System.Runtime.InteropServices.DispId(4019)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -309,14 +309,14 @@ namespace JallaNix
         void ScreenPaint();
         
         /// <summary>VDDragEnterEx(DataObject As JallaNix.vdDataObject,Xpos As Double,Ypos As Double,ZPos As Double,by_ref DropEffect As JallaNix.VdDropEffect,by_ref Cancel As Integer)
-        /// <br /><br />Fires when dataobject is ENTER drag into mivitro control</summary>
+        /// <br /><br />Fires when dataobject is ENTER drag into the FenbeRel control</summary>
         [System.Runtime.InteropServices.DispId(4043)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.PreserveSig()]
         void VDDragEnterEx([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdDataObject DataObject, double Xpos, double Ypos, double ZPos, ref JallaNix.VdDropEffect DropEffect, ref short Cancel);
         
         /// <summary>VDDragOverEx(DataObject As JallaNix.vdDataObject,Xpos As Double,Ypos As Double,ZPos As Double,by_ref DropEffect As JallaNix.VdDropEffect,by_ref Cancel As Integer)
-        /// <br /><br />Fires when dataobject is dragged OVER the mivitro control</summary>
+        /// <br /><br />Fires when dataobject is dragged OVER the FenbeRel control</summary>
         [System.Runtime.InteropServices.DispId(4044)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.PreserveSig()]
@@ -330,7 +330,7 @@ namespace JallaNix
         void VDDragDropEx([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdDataObject DataObject, double Xpos, double Ypos, double ZPos, JallaNix.VdDropEffect DropEffect, ref short Cancel);
         
         /// <summary>VDDragLeaveEx(DataObject As JallaNix.vdDataObject)
-        /// <br /><br />Fires when dataobject is leave drag into mivitro control</summary>
+        /// <br /><br />Fires when dataobject is leave drag into the FenbeRel control</summary>
         [System.Runtime.InteropServices.DispId(4046)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.PreserveSig()]
@@ -420,11 +420,11 @@ namespace JallaNix
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_MouseDownEventHandler(short Button, short Shift, double x, double y);
     
-    /// <summary>Draw Event<br /><br />Draw (Render As VGraphLib.vdRender,by_ref Cancel As Integer)</summary>
+    /// <summary>Draw Event<br /><br />Draw (Render As JallaNix.vdRender,by_ref Cancel As Integer)</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_DrawEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdRender Render, ref short Cancel);
     
-    /// <summary>EntityDraw Event<br /><br />EntityDraw (Render As VGraphLib.vdRender,VdEntityObject As VGraphLib.vdFigure,by_ref Cancel As Integer)</summary>
+    /// <summary>EntityDraw Event<br /><br />EntityDraw (Render As JallaNix.vdRender,VdEntityObject As JallaNix.vdFigure,by_ref Cancel As Integer)</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_EntityDrawEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdRender Render, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdFigure VdEntityObject, ref short Cancel);
     
@@ -436,11 +436,11 @@ namespace JallaNix
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_MouseUpEventHandler(short Button, short Shift, double x, double y);
     
-    /// <summary>DrawAfterEntity Event<br /><br />DrawAfterEntity ( Render As VGraphLib.vdRender,VdEntityObject As VGraphLib.vdFigure)</summary>
+    /// <summary>DrawAfterEntity Event<br /><br />DrawAfterEntity ( Render As JallaNix.vdRender,VdEntityObject As JallaNix.vdFigure)</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_DrawAfterEntityEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdRender Render, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdFigure VdEntityObject);
     
-    /// <summary>DrawAfter Event<br /><br />DrawAfter (Render As VGraphLib.vdRender)</summary>
+    /// <summary>DrawAfter Event<br /><br />DrawAfter (Render As JallaNix.vdRender)</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_DrawAfterEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdRender Render);
     
@@ -468,7 +468,7 @@ namespace JallaNix
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_DefaultDimTxtEventHandler(double Length, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string dimText);
     
-    /// <summary>DrawBackground Event<br /><br />DrawBackground( Render As VGraphLib.vdRender,by_ref Cancel As Integer)</summary>
+    /// <summary>DrawBackground Event<br /><br />DrawBackground( Render As JallaNix.vdRender,by_ref Cancel As Integer)</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_DrawBackgroundEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdRender Render, ref short Cancel);
     
@@ -556,11 +556,11 @@ namespace JallaNix
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_DestroyControlEventHandler();
     
-    /// <summary>BeforeOpenDocument<br /><br />BeforeOpenDocument<br /><br />Fires before open a document in the mivitro control</summary>
+    /// <summary>BeforeOpenDocument<br /><br />BeforeOpenDocument<br /><br />Fires before open a document in the FenbeRel control</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_BeforeOpenDocumentEventHandler();
     
-    /// <summary>AfterOpenDocument<br /><br />AfterOpenDocument<br /><br />Fires after open a document in the mivitro control</summary>
+    /// <summary>AfterOpenDocument<br /><br />AfterOpenDocument<br /><br />Fires after open a document in the FenbeRel control</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_AfterOpenDocumentEventHandler();
     
@@ -576,7 +576,7 @@ namespace JallaNix
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_FilterPointEventHandler(ref double x, ref double y, ref double z);
     
-    /// <summary>CommandActionDraw Event<br /><br />CommandActionDraw(Render As VGraphLib.vdRender,action As CmdActions,referencePoint As VGraphLib.vdxyz,currentPoint As VGraphLib.vdxyz,by_ref Cancel As Integer)<br /><br />Fires when a drawing command is executed</summary>
+    /// <summary>CommandActionDraw Event<br /><br />CommandActionDraw(Render As JallaNix.vdRender,action As CmdActions,referencePoint As JallaNix.vdxyz,currentPoint As JallaNix.vdxyz,by_ref Cancel As Integer)<br /><br />Fires when a drawing command is executed</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_CommandActionDrawEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdRender Render, JallaNix.VdConstCmdActions action, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdxyz referencePoint, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdxyz currentPoint, ref short Cancel);
     
@@ -588,11 +588,11 @@ namespace JallaNix
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_ScreenPaintEventHandler();
     
-    /// <summary>VDDragEnterEx Event<br /><br />VDDragEnterEx(DataObject As JallaNix.vdDataObject,Xpos As Double,Ypos As Double,ZPos As Double,by_ref DropEffect As JallaNix.VdDropEffect,by_ref Cancel As Integer)<br /><br />Fires when dataobject is ENTER drag into mivitro control</summary>
+    /// <summary>VDDragEnterEx Event<br /><br />VDDragEnterEx(DataObject As JallaNix.vdDataObject,Xpos As Double,Ypos As Double,ZPos As Double,by_ref DropEffect As JallaNix.VdDropEffect,by_ref Cancel As Integer)<br /><br />Fires when dataobject is ENTER drag into the FenbeRel control</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_VDDragEnterExEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdDataObject DataObject, double Xpos, double Ypos, double ZPos, ref JallaNix.VdDropEffect DropEffect, ref short Cancel);
     
-    /// <summary>VDDragOverEx Event<br /><br />VDDragOverEx(DataObject As JallaNix.vdDataObject,Xpos As Double,Ypos As Double,ZPos As Double,by_ref DropEffect As JallaNix.VdDropEffect,by_ref Cancel As Integer)<br /><br />Fires when dataobject is dragged OVER the mivitro control</summary>
+    /// <summary>VDDragOverEx Event<br /><br />VDDragOverEx(DataObject As JallaNix.vdDataObject,Xpos As Double,Ypos As Double,ZPos As Double,by_ref DropEffect As JallaNix.VdDropEffect,by_ref Cancel As Integer)<br /><br />Fires when dataobject is dragged OVER the FenbeRel control</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_VDDragOverExEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdDataObject DataObject, double Xpos, double Ypos, double ZPos, ref JallaNix.VdDropEffect DropEffect, ref short Cancel);
     
@@ -600,7 +600,7 @@ namespace JallaNix
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_VDDragDropExEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdDataObject DataObject, double Xpos, double Ypos, double ZPos, JallaNix.VdDropEffect DropEffect, ref short Cancel);
     
-    /// <summary>VDDragLeaveEx Event<br /><br />VDDragLeaveEx(DataObject As JallaNix.vdDataObject)<br /><br />Fires when dataobject is leave drag into mivitro control</summary>
+    /// <summary>VDDragLeaveEx Event<br /><br />VDDragLeaveEx(DataObject As JallaNix.vdDataObject)<br /><br />Fires when dataobject is leave drag into the FenbeRel control</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DFenberelEvents_VDDragLeaveExEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] JallaNix.vdDataObject DataObject);
 }
