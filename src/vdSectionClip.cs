@@ -1,7 +1,5 @@
 namespace JallaNix
 {
-    using System;
-    using System.Collections;
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

@@ -1,8 +1,6 @@
 namespace JallaNix
 {
-    using System;
     using System.Collections;
-    using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
